@@ -1086,7 +1086,7 @@ namespace MemoryTest
                 rmccbBnkTrnfrAcc = null;
                 rddlDMPrintDesign.DataSource = null;
                 rddlDMPrintDesign = null;
-                foreach (System.Windows.Forms.Control f in Controls)
+                foreach (System.Windows.Forms.Control f in new System.Collections.ArrayList(Controls))
                 {
                     if (f != null)
                         f.Dispose();

@@ -1,3 +1,4 @@
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,5 +41,26 @@ namespace MemoryTest.Tests
             }
         }
 
+        [Fact]
+        public void ClearMem2ClearsTheGridsAndDisposesEveryControl()
+        {
+            var frm = new frmSales();
+            var table = new DataTable();
+            table.Columns.Add("Item");
+            table.Rows.Add("Pen");
+            var grid = frm.dgvDetails;
+            grid.DataSource = table;
+            var onForm = frm.Controls.Cast<Control>().ToArray();
+
+            frm.ClearMem2();
+
+            Assert.Null(frm.dgvDetails);
+            Assert.Null(frm.dgvAdjustment);
+            Assert.Null(frm.dgvGodownDetails);
+            Assert.Null(frm.dgvReturn);
+            Assert.Null(grid.DataSource);
+            Assert.All(onForm, c => Assert.True(c.IsDisposed));
+            Assert.Empty(frm.Controls);
+        }
     }
 }
