@@ -1032,7 +1032,7 @@ namespace MemoryTest
                 if (c.Dock != DockStyle.None)
                     continue;
                 bool big = c is GroupBox || c is Panel || c is TabControl || c is DataGridView;
-                if (column > 0 && x + (big ? c.Width : column % 2 == 0 ? 276 : 150) > area.X + width)
+                if (column > 0 && x + (big ? c.Width : column % 2 == 0 ? 120 + 6 + 150 : 150) > area.X + width)
                 {
                     x = area.X + 6;
                     y += rowHeight;
