@@ -37,7 +37,7 @@ namespace MemoryTest.Tests
                 var laidOut = FieldsOf<Control>(frm).Where(c => c.Parent != null && !(c.Parent is TabControl)).ToArray();
                 foreach (Control a in laidOut)
                     foreach (Control b in laidOut.Where(b => b != a && b.Parent == a.Parent && b.Dock == DockStyle.None))
-                        Assert.False(a.Bounds.IntersectsWith(b.Bounds), a.Name + " " + a.Text + " overlaps " + b.Text);
+                        Assert.False(a.Bounds.IntersectsWith(b.Bounds), a.GetType().Name + " " + a.Text + " overlaps " + b.GetType().Name + " " + b.Text);
             }
         }
 
